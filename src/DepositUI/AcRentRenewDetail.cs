@@ -141,6 +141,8 @@ namespace DepositUI
         protected override void view()
         {
             base.view();
+            //Locker & Room UP
+            WinUIHelper.resetEntryLocationSectionComboData(null, cmbSecId, null, null, this.entry);
             this.acRentRenewDS.Clear();
             if (action == ActionEnum.Modify)
             {
@@ -469,7 +471,7 @@ namespace DepositUI
                 {
                     // On a concurrency conflict, Ignore reloads the record. Any other answer
                     // leaves the entry on screen unsaved.
-                    if (exp.ErrorCode == DALException.DALExceptionCode.CC)
+                    if (exp.ErrorCode == DALException.DALExceptionCode.ConcurrencyConflicts)
                     {
                         ConcurrencyLog errDialog = new ConcurrencyLog();
                         if (errDialog.ShowDialog() == DialogResult.Ignore)

@@ -24,6 +24,8 @@ namespace DepositUI
 			InitializeComponent();
 		}
 		public RentItMastDetail(string paramDisplayID):base(paramDisplayID) {
+
+			InitializeComponent();
 		}
 		//Event Function=============================================================================
 		#region Form Events
@@ -376,19 +378,19 @@ namespace DepositUI
 			bool dblSaved = false;
 
 			Deposit.RentItMast rentItMast = new Deposit.RentItMast();
-			// Review mode saves nothing and returns false, so save shows "Updation Failed". Entry
-			// values other than New and Modify also return false.
-			if(saveMode == Common.SaveModeEnum.Approval || saveMode == Common.SaveModeEnum.Normal)
+			// Post-dated mode saves nothing and returns false, so save shows "Updation Failed". Entry
+			// values other than Add and Modify also return false.
+			if(saveMode == Common.SaveModeEnum.TransferForApproval || saveMode == Common.SaveModeEnum.DirectSave)
 			{
 				switch(entry)
 				{
-					case EntryEnum.New			:dblSaved = rentItMast.insert(rentItMastDS,errorData);					
+					case EntryEnum.Add			:dblSaved = rentItMast.insert(rentItMastDS,errorData);					
 						break;
 					case EntryEnum.Modify		:dblSaved = rentItMast.update(rentItMastDS,errorData);
 						break;
 				}
 			}
-			else if(saveMode == Common.SaveModeEnum.Review)
+			else if(saveMode == Common.SaveModeEnum.PostDatedSave)
 			{
 				WinUIHelper.msgbox("Entry mode not implimented..");
 			}
