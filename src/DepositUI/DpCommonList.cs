@@ -40,10 +40,22 @@ namespace DepositUI
 			WinUIHelper.showPermitted(this, mid);
 		}
 
-		/// <summary>Lists the records anew, so that rows saved since it opened show.</summary>
-		protected override void OnActivated(EventArgs e)
+		/// <summary>Lists the records anew whenever it becomes the active window of the MDI parent, so that rows saved since it opened show.</summary>
+		protected override void OnLoad(EventArgs e)
 		{
-			base.OnActivated(e);
+			base.OnLoad(e);
+			MdiParent.MdiChildActivate += mdiChildActivate;
+		}
+
+		protected override void OnFormClosed(FormClosedEventArgs e)
+		{
+			MdiParent.MdiChildActivate -= mdiChildActivate;
+			base.OnFormClosed(e);
+		}
+
+		private void mdiChildActivate(object sender, EventArgs e)
+		{
+			if (MdiParent.ActiveMdiChild != this) return;
 			grid.DataSource = entityID == RenewalEntity
 				? Db.query("SELECT r.rentmastid AS \"Id\", r.dt AS \"Renewal Date\", a.acno AS \"A/c. Number\", r.rentfromdt AS \"Rent From\", r.rentamt AS \"Rent Amount\" FROM rentmast r JOIN acmast a ON a.acmastid=r.acmastid ORDER BY r.rentmastid").Tables[0]
 				: Db.query("SELECT rentitmastid AS \"Id\", rentitname AS \"Group Name\" FROM rentitmast WHERE acactid=@p0 ORDER BY rentitname",

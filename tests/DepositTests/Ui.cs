@@ -22,6 +22,8 @@ internal static class Ui
 	{
 		MainForm main = new MainForm();
 		main.Show();
+		main.Activate();
+		Application.DoEvents();
 		((ToolStripMenuItem)main.MainMenuStrip.Items[0]).DropDownItems.Cast<ToolStripItem>()
 			.Single(i => i.Text.Replace("&", "") == item).PerformClick();
 		return main;
@@ -57,6 +59,7 @@ internal static class Ui
 		ToolStripItem item = tool(form, key);
 		Assert.True(item.Enabled, key + " is off");
 		item.PerformClick();
+		Application.DoEvents();
 	}
 
 	/// <summary>Raises a control's event as the user's keyboard or mouse would: "Enter", "Validated".</summary>
@@ -84,12 +87,30 @@ internal static class Ui
 				texts.Add(message != null ? (string)message.GetValue(dialog)
 					: string.Join(" | ", new[] { dialog.Text }.Concat(all(dialog).OfType<ListBox>().SelectMany(l => l.Items.Cast<object>().Select(o => o.ToString())))));
 				object answer = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.OK;
-				dialog.DialogResult = (DialogResult)answer;
+				if (answer is string)
+				{
+					all(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = (string)answer;
+					all(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+				}
+				else dialog.DialogResult = (DialogResult)answer;
 			};
 			timer.Start();
 			action();
 		}
 		return texts;
+	}
+
+	/// <summary>Selects the list's row of that id and opens it.</summary>
+	public static void open(DpCommonList list, object id)
+	{
+		DataGridView grid = get<DataGridView>(list, "grid");
+		grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == id.ToString()).Cells[0];
+		click(list, "Open");
+	}
+
+	public static IEnumerable<string> listed(DpCommonList list, int column)
+	{
+		return get<DataGridView>(list, "grid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString());
 	}
 
 	public static object scalar(string sql, params object[] values)

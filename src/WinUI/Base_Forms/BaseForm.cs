@@ -122,8 +122,9 @@ namespace WinUI.Base_Forms
 		/// <summary>Prints the form as it stands, one page, to the default printer.</summary>
 		protected virtual void print()
 		{
-			Bitmap image = new Bitmap(Width, Height);
-			DrawToBitmap(image, new Rectangle(Point.Empty, Size));
+			Rectangle area = RectangleToScreen(ClientRectangle);
+			Bitmap image = new Bitmap(area.Width, area.Height);
+			using (Graphics graphics = Graphics.FromImage(image)) graphics.CopyFromScreen(area.Location, Point.Empty, area.Size);
 			PrintDocument document = new PrintDocument { DocumentName = Text, PrintController = new StandardPrintController() };
 			document.PrintPage += (sender, e) => e.Graphics.DrawImage(image, e.MarginBounds.Location);
 			document.Print();
