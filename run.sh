@@ -35,7 +35,7 @@ lpadmin -d PDF
 case "${1:-}" in
   test)
     dotnet build tests/DepositTests -v q -nologo
-    xvfb-run -a dotnet test tests/DepositTests --no-build -nologo ;;
+    timeout 1200 xvfb-run -a dotnet test tests/DepositTests --no-build -nologo ;;
   start)
     dotnet build src/DepositUI.csproj -v q -nologo
     mono src/bin/Debug/net48/Deposit.exe ;;

@@ -345,9 +345,9 @@ namespace DepositUI
             {
                 dr["Dt"] = Utility.CleanDate(dateTimeDt.Value.ToString());
             }
-            dr["SecID"] = cmbSecId.Value;
-            dr["AcHeadId"] = acList1.aclistValue;
-            dr["AcmastId"] = subAcno1.subAcnoValue;
+            dr["SecID"] = cmbSecId.Value ?? System.DBNull.Value;
+            dr["AcHeadId"] = acList1.aclistValue ?? System.DBNull.Value;
+            dr["AcmastId"] = subAcno1.subAcnoValue ?? System.DBNull.Value;
             if (dateTimeRentFromDt.Value == null)
             {
                 dr["RentFromDt"] = System.DBNull.Value;

@@ -45,7 +45,7 @@ public class RentItMastTests : IDisposable
 
 	public void Dispose()
 	{
-		main.Close();
+		Ui.answering(main.Close);
 	}
 
 	[Theory]
@@ -122,10 +122,12 @@ public class RentItMastTests : IDisposable
 		Assert.True(Ui.tool(detail, "Save").Enabled);
 
 		// The name of a room group may be taken again by a locker group.
-		name(detail).Text = "HALL";
+		string room = unique("ROOM");
+		Ui.scalar("INSERT INTO rentitmast VALUES (nextval('trannumber'), @p0, NULL, '#ACTROOM', 1, 'DP101')", room);
+		name(detail).Text = room;
 		Ui.click(detail, "Save");
 		Assert.False(errors.Visible);
-		Assert.Equal(1L, Ui.scalar("SELECT count(*) FROM rentitmast WHERE rentitname='HALL' AND acactid='#ACTSLOCKER'"));
+		Assert.Equal(1L, Ui.scalar("SELECT count(*) FROM rentitmast WHERE rentitname=@p0 AND acactid='#ACTSLOCKER'", room));
 	}
 
 	[Fact]
