@@ -29,12 +29,25 @@ public class RentItMastTests : IDisposable
 		return Ui.scalar("SELECT rentitname FROM rentitmast WHERE rentitmastid=@p0", id);
 	}
 
-	/// <summary>The locker group of that id opened from its list, shown in View.</summary>
-	private RentItMastDetail openGroup(long id)
+	private void openList()
 	{
 		main = Ui.menu("Locker Classification Group");
 		list = Ui.child<DpCommonList>(main);
+	}
+
+	/// <summary>The locker group of that id opened from its list, shown in View.</summary>
+	private RentItMastDetail openGroup(long id)
+	{
+		openList();
 		Ui.open(list, id);
+		return Ui.child<RentItMastDetail>(main);
+	}
+
+	/// <summary>A new locker group, opened by New in its list.</summary>
+	private RentItMastDetail newGroup()
+	{
+		openList();
+		Ui.click(list, "New");
 		return Ui.child<RentItMastDetail>(main);
 	}
 
@@ -106,10 +119,7 @@ public class RentItMastTests : IDisposable
 	[Fact]
 	public void empty_and_taken_names_are_refused()
 	{
-		main = Ui.menu("Locker Classification Group");
-		list = Ui.child<DpCommonList>(main);
-		Ui.click(list, "New");
-		RentItMastDetail detail = Ui.child<RentItMastDetail>(main);
+		RentItMastDetail detail = newGroup();
 		long before = (long)Ui.scalar("SELECT count(*) FROM rentitmast");
 		Assert.Equal(new[] { "Enter Group Name" }, Ui.answering(() => Ui.click(detail, "Save")));
 
@@ -133,10 +143,7 @@ public class RentItMastTests : IDisposable
 	[Fact]
 	public void transfer_for_approval_stores_and_post_dated_does_not()
 	{
-		main = Ui.menu("Locker Classification Group");
-		list = Ui.child<DpCommonList>(main);
-		Ui.click(list, "New");
-		RentItMastDetail detail = Ui.child<RentItMastDetail>(main);
+		RentItMastDetail detail = newGroup();
 		UCComboBox saveType = Ui.get<UCComboBox>(detail, "cmbSaveType");
 		string group = unique("DATED");
 		name(detail).Text = group;
