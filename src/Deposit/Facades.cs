@@ -5,7 +5,7 @@ using WinUI;
 
 namespace Deposit
 {
-	/// <summary>Reads and stores the records of one table, keyed by its first column, under that table's rules.</summary>
+	/// <summary>Reads and stores the records of one table, keyed by its column table + "Id", under that table's rules.</summary>
 	public abstract class EntityFacade
 	{
 		private readonly string table;
@@ -13,11 +13,6 @@ namespace Deposit
 		protected EntityFacade(string table)
 		{
 			this.table = table;
-		}
-
-		private string key(DataSet ds)
-		{
-			return ds.Tables[table].Columns[0].ColumnName;
 		}
 
 		protected DataRow row(DataSet ds)
@@ -48,7 +43,7 @@ namespace Deposit
 
 		public void fillByID(DataSet ds, string id)
 		{
-			Db.fill(ds.Tables[table], "SELECT * FROM " + table + " WHERE " + key(ds) + "=@p0", long.Parse(id));
+			Db.fill(ds.Tables[table], "SELECT * FROM " + table + " WHERE " + table + "id=@p0", long.Parse(id));
 		}
 
 		public bool insert(DataSet ds, ErrorData errorData)
