@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Common;
 using WinUI;
@@ -32,7 +33,7 @@ namespace DepositUI
 		public BaseForm childForm
 		{
 			get { return child; }
-			set { child = value; child.listForm = this; }
+			set { child = value; child.listForm = this; child.FormClosed += listRecords; }
 		}
 
 		public void showPermitted()
@@ -40,7 +41,10 @@ namespace DepositUI
 			WinUIHelper.showPermitted(this, mid);
 		}
 
-		/// <summary>Lists the records anew whenever it becomes the active window of the MDI parent, so that rows saved since it opened show.</summary>
+		/// <summary>
+		/// Lists the records anew whenever it becomes the active window of the MDI parent, so that rows saved since it opened show,
+		/// and when a detail form of its own closes, for which Mono raises no MdiChildActivate.
+		/// </summary>
 		protected override void OnLoad(EventArgs e)
 		{
 			base.OnLoad(e);
@@ -50,12 +54,21 @@ namespace DepositUI
 		protected override void OnFormClosed(FormClosedEventArgs e)
 		{
 			MdiParent.MdiChildActivate -= mdiChildActivate;
+			foreach (BaseForm detail in MdiParent.MdiChildren.OfType<BaseForm>().Where(f => f.listForm == this))
+			{
+				detail.listForm = null;
+				detail.FormClosed -= listRecords;
+			}
 			base.OnFormClosed(e);
 		}
 
 		private void mdiChildActivate(object sender, EventArgs e)
 		{
-			if (MdiParent.ActiveMdiChild != this) return;
+			if (MdiParent.ActiveMdiChild == this) listRecords(sender, e);
+		}
+
+		private void listRecords(object sender, EventArgs e)
+		{
 			grid.DataSource = entityID == RenewalEntity
 				? Db.query("SELECT r.rentmastid AS \"Id\", r.dt AS \"Renewal Date\", a.acno AS \"A/c. Number\", r.rentfromdt AS \"Rent From\", r.rentamt AS \"Rent Amount\" FROM rentmast r JOIN acmast a ON a.acmastid=r.acmastid ORDER BY r.rentmastid").Tables[0]
 				: Db.query("SELECT rentitmastid AS \"Id\", rentitname AS \"Group Name\" FROM rentitmast WHERE acactid=@p0 ORDER BY rentitname",
@@ -81,6 +94,7 @@ namespace DepositUI
 			form.mid = mid;
 			form.entityID = entityID;
 			form.listForm = this;
+			form.FormClosed += listRecords;
 			form.MdiParent = MdiParent;
 			form.Show();
 		}

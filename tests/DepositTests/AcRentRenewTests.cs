@@ -135,6 +135,8 @@ public class AcRentRenewTests : IDisposable
 		Assert.Equal("STORED", remark.Text);
 		find();
 		Assert.Single(main.MdiChildren.OfType<DpCommonList>());
+		list.Close();
+		Assert.Contains(id.ToString(), Ui.listed(find(), 0));
 
 		Ui.click(form, "Modify");
 		remark.Text = "CHANGED";

@@ -109,6 +109,7 @@ public class RentItMastTests : IDisposable
 		Ui.answering(() => Ui.click(detail, "Delete"), DialogResult.Yes);
 		Assert.Null(storedName(unused));
 		Assert.True(detail.IsDisposed);
+		Assert.DoesNotContain(unused.ToString(), Ui.listed(list, 0));
 
 		Ui.open(list, 1);
 		detail = Ui.child<RentItMastDetail>(main);
