@@ -29,11 +29,16 @@ namespace DepositUI
 			Size = new Size(520, 360);
 		}
 
-		/// <summary>A detail form that shows the records opened here, in place of a new one for each.</summary>
+		/// <summary>A detail form that shows the records opened here, in place of a new one for each; the list closes with it.</summary>
 		public BaseForm childForm
 		{
 			get { return child; }
-			set { child = value; child.listForm = this; child.FormClosed += listRecords; }
+			set { child = value; child.listForm = this; child.FormClosed += closeWithChild; }
+		}
+
+		private void closeWithChild(object sender, EventArgs e)
+		{
+			Close();
 		}
 
 		public void showPermitted()
@@ -58,6 +63,7 @@ namespace DepositUI
 			{
 				detail.listForm = null;
 				detail.FormClosed -= listRecords;
+				detail.FormClosed -= closeWithChild;
 			}
 			base.OnFormClosed(e);
 		}

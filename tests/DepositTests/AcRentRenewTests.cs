@@ -145,6 +145,8 @@ public class AcRentRenewTests : IDisposable
 
 		Assert.Equal(new[] { "Delete this record ?", "Cannot Delete" }, Ui.answering(() => Ui.click(form, "Delete"), DialogResult.Yes));
 		Assert.Equal(1L, Ui.scalar("SELECT count(*) FROM rentmast WHERE rentmastid=@p0", id));
+		Assert.Empty(Ui.answering(form.Close));
+		Assert.Empty(main.MdiChildren.OfType<DpCommonList>());
 	}
 
 	[Fact]
