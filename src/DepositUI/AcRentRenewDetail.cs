@@ -677,11 +677,12 @@ namespace DepositUI
 
         /// <summary>
         /// The rent depends on the start date, the interval, the interval type and the account, so
-        /// a change to any of them recomputes it.
+        /// a change to any of them recomputes it. The maturity date also runs from the start date.
         /// </summary>
         private void dateTimeRentFromDt_ValueChanged(object sender, EventArgs e)
         {
             setRentAmount();
+            setMaturityDate();
         }
 
         private void currencyIntwlPrd_Enter(object sender, EventArgs e)
@@ -701,7 +702,7 @@ namespace DepositUI
 
         /// <summary>
         /// The due period and its type recalculate the maturity date on Validated, not on every
-        /// keystroke.
+        /// keystroke; the type also when it is picked, as a toolbar click does not validate it.
         /// </summary>
         private void currencyRentPrd_Validated(object sender, EventArgs e)
         {
@@ -710,8 +711,7 @@ namespace DepositUI
 
         /// <summary>
         /// Fills the maturity date from the rent-from date plus the due period and its type, or
-        /// clears it when any of the three is missing. Changing only the rent-from date does not
-        /// call this method, so an existing maturity date stays as it was.
+        /// clears it when any of the three is missing.
         /// </summary>
         private void setMaturityDate()
         {
@@ -1396,6 +1396,7 @@ namespace DepositUI
             this.cmbRentPrdType.TabIndex = 17;
             this.cmbRentPrdType.ValueMember = "";
             this.cmbRentPrdType.Validated += new System.EventHandler(this.cmbRentPrdType_Validated);
+            this.cmbRentPrdType.ValueChanged += new System.EventHandler(this.cmbRentPrdType_Validated);
             // 
             // currencyRentPrd
             // 

@@ -210,6 +210,8 @@ public class AcRentRenewTests : IDisposable
 		Assert.Equal(new DateTime(2026, 2, 28), matDt.Value);
 		duePeriod(2, 3);
 		Assert.Equal(new DateTime(2028, 1, 31), matDt.Value);
+		rentFrom.Value = new DateTime(2026, 3, 1);
+		Assert.Equal(new DateTime(2028, 3, 1), matDt.Value);
 		duePeriod(0, 3);
 		Assert.Null(matDt.Value);
 	}
