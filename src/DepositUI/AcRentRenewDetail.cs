@@ -37,11 +37,11 @@ namespace DepositUI
         private WindowsControlLibraryInfragistic.UCDateTimeEditor dateTimeMatDt;
         private WindowsControlLibraryInfragistic.UCComboBox cmbRentPrdType;
         private WindowsControlLibraryInfragistic.UCCurrencyEditor currencyRentPrd;
-        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label labelRemark;
         private System.Windows.Forms.Label labelSecId;
         private WindowsControlLibraryInfragistic.UCCurrencyEditor currencyRentAmt;
         private System.Windows.Forms.Label labelRentAmt;
-        private string strOlSecID = string.Empty;
+        private string strOldSecID = string.Empty;
 
         #endregion
 
@@ -66,7 +66,7 @@ namespace DepositUI
             {
                 Deposit.AcRentRenew AcRR = new Deposit.AcRentRenew();
                 DataSet MIDDS = AcRR.getentityproperty(this.displayID);
-                this.mid = MIDDS.Tables[0].Rows[0]["MiD"].ToString();
+                this.mid = MIDDS.Tables[0].Rows[0]["mid"].ToString();
             }
 
             baseTempDS = acRentRenewDS;
@@ -88,22 +88,22 @@ namespace DepositUI
             this.showActive();
         }
 
-        public static void loadMe(System.Windows.Forms.Form mainFrom, string menuID, string menuEntityID)
+        public static void loadMe(System.Windows.Forms.Form mainForm, string menuID, string menuEntityID)
         {
             //Instantiate the form
             AcRentRenewDetail AcRentRen = new AcRentRenewDetail();
-            AcRentRen.MdiParent = mainFrom;
+            AcRentRen.MdiParent = mainForm;
             AcRentRen.mid = menuID;
             AcRentRen.entityID = menuEntityID;
 
             AcRentRen.showPermitted();
         }
 
-        public static System.Windows.Forms.Form loadMeWPF(System.Windows.Forms.Form mainFrom, string menuID, string menuEntityID)
+        public static System.Windows.Forms.Form loadMeWPF(System.Windows.Forms.Form mainForm, string menuID, string menuEntityID)
         {
             //Instantiate the form
             AcRentRenewDetail AcRentRen = new AcRentRenewDetail();
-            AcRentRen.MdiParent = mainFrom;
+            AcRentRen.MdiParent = mainForm;
             AcRentRen.mid = menuID;
             AcRentRen.entityID = menuEntityID;
 
@@ -201,9 +201,9 @@ namespace DepositUI
                   
                     // After a save, the section and account type of the last record carry over
                     // into the next new entry.
-                    if (strOlSecID != string.Empty)
+                    if (strOldSecID != string.Empty)
                     {
-                        this.cmbSecId.Value = strOlSecID;
+                        this.cmbSecId.Value = strOldSecID;
                     }
                     if (objOldAcParentID == null)
                     {
@@ -236,7 +236,7 @@ namespace DepositUI
             WinUIHelper.resetEntryLocationSectionComboData(null, cmbSecId, null, allSectionDs, this.entry);
             // The default section for new entries is the login location's section until a save
             // replaces it.
-            this.strOlSecID = Settings.locationInfo.SecID;
+            this.strOldSecID = Settings.locationInfo.SecID;
 
 
             //Postype
@@ -382,7 +382,7 @@ namespace DepositUI
 
             if (plValidate() == true)
             {
-                bool flag = false;
+                bool saved = false;
                 // Errordata.. If there is some errordata as if its NO_GOOD or 
                 // WARNING then this will be filled..
                 // We need to sent the errorData and also get it back from the save method...
@@ -391,9 +391,9 @@ namespace DepositUI
                 {
                     //To update the main table
                     BusinessHelper.FillLink(this.acRentRenewDS, "RentMast", "RentMastId");
-                    flag = this.saveToBusiness(errorData);
+                    saved = this.saveToBusiness(errorData);
 
-                    if (flag == false)
+                    if (saved == false)
                     {
                         // A failed save that returns no error rows only shows a generic failure
                         // message.
@@ -401,7 +401,7 @@ namespace DepositUI
                         {
                             // Boolean variable designed to create authentication user window,
                             // if the save has warning only and no NO_Good errors..
-                            bool noGood = true;
+                            bool onlyWarnings = true;
                             this.txtErrorDatas.Visible = true;
                             for (int i = 0; i < errorData.Tables[0].Rows.Count; i++)
                             {
@@ -413,18 +413,18 @@ namespace DepositUI
                                     this.txtErrorDatas.Text = this.txtErrorDatas.Text.ToString() + i.ToString() + ". " + errorData.Tables[0].Rows[i]["ErrorMsg"].ToString() + "\r\n";
                                 }
                             }
-                            // noGood stays true only when every error row has Responsetype 2. A
-                            // single row of any other type skips the ErrorList dialog, and the
-                            // record stays unsaved.
+                            // onlyWarnings stays true only when every error row has Responsetype
+                            // 2. A single row of any other type skips the ErrorList dialog, and
+                            // the record stays unsaved.
                             for (int i = 0; i < errorData.Tables[0].Rows.Count; i++)
                             {
                                 if (System.Int32.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) != 2)
                                 {
-                                    noGood = false;
+                                    onlyWarnings = false;
                                     break;
                                 }
                             }
-                            if (noGood == true)
+                            if (onlyWarnings == true)
                             {
                                 ErrorList error = new ErrorList(errorData, this.acRentRenewDS);
                                 DialogResult dlgResult = error.ShowDialog();
@@ -433,7 +433,7 @@ namespace DepositUI
                                     // OK on the dialog retries the same insert or update with the
                                     // same errorData object, which already holds the rows from the
                                     // first attempt.
-                                    flag = this.saveToBusiness(errorData);
+                                    saved = this.saveToBusiness(errorData);
                                 }
                                 // Ignore hands the record over for approval through postAnyWay
                                 // instead of saving it, then clears the screen for a new entry.
@@ -455,7 +455,7 @@ namespace DepositUI
                             this.txtErrorDatas.Text = "Updation Failed";
                         }
                     }
-                    if (flag == true)
+                    if (saved == true)
                     {
                         this.refreshAfterSave();
                         // These values are remembered so the next Add in setControls starts with
@@ -463,7 +463,7 @@ namespace DepositUI
                         // the saved record.
                         objOldAcParentID = this.acRentRenewDS.Tables["RentMast"].Rows[0]["AcHeadId"].ToString();
                         displayID = this.acRentRenewDS.Tables["RentMast"].Rows[0]["RentMastId"].ToString();
-                        strOlSecID = this.acRentRenewDS.Tables["RentMast"].Rows[0]["SecId"].ToString();
+                        strOldSecID = this.acRentRenewDS.Tables["RentMast"].Rows[0]["SecId"].ToString();
                         this.view();
                     }
                 }
@@ -494,10 +494,10 @@ namespace DepositUI
                     //Centralised exception handling for UI.
                     WinUIHelper.showException(exp);
                 }
-                // flag is still false after a validation-passed save that failed, threw, or went
+                // saved is still false after a validation-passed save that failed, threw, or went
                 // to ConcurrencyLog without Ignore. Empty tables get a blank row again so
                 // setControls and save, which read Rows[0], still find a row.
-                if (flag == false)
+                if (saved == false)
                 {
                     // If the flow comes here, it means that the record has not been saved .
                     //So we need to reset the main table to blank stage
@@ -512,17 +512,17 @@ namespace DepositUI
         /// </summary>
         private bool saveToBusiness(ErrorData errorData)
         {
-            bool flag = false;
+            bool saved = false;
             Deposit.AcRentRenew acRentRenew = new Deposit.AcRentRenew();
             if (this.saveMode == SaveModeEnum.DirectSave || this.saveMode == SaveModeEnum.TransferForApproval)
             {
                 switch (this.entry)
                 {
                     case EntryEnum.Add:
-                        flag = acRentRenew.insert(this.acRentRenewDS, errorData);
+                        saved = acRentRenew.insert(this.acRentRenewDS, errorData);
                         break;
                     case EntryEnum.Modify:
-                        flag = acRentRenew.update(this.acRentRenewDS, errorData);
+                        saved = acRentRenew.update(this.acRentRenewDS, errorData);
                         break;
                 }
             }
@@ -531,7 +531,7 @@ namespace DepositUI
                 WinUIHelper.msgbox("Entry mode not implimented..");
             }
 
-            return flag;
+            return saved;
         }
 
         protected override void reset()
@@ -896,7 +896,7 @@ namespace DepositUI
             this.dateTimeMatDt = new WindowsControlLibraryInfragistic.UCDateTimeEditor();
             this.cmbRentPrdType = new WindowsControlLibraryInfragistic.UCComboBox();
             this.currencyRentPrd = new WindowsControlLibraryInfragistic.UCCurrencyEditor();
-            this.label7 = new System.Windows.Forms.Label();
+            this.labelRemark = new System.Windows.Forms.Label();
             this.labelSecId = new System.Windows.Forms.Label();
             this.currencyRentAmt = new WindowsControlLibraryInfragistic.UCCurrencyEditor();
             this.labelRentAmt = new System.Windows.Forms.Label();
@@ -1409,14 +1409,14 @@ namespace DepositUI
             this.currencyRentPrd.Validated += new System.EventHandler(this.currencyRentPrd_Validated);
             this.currencyRentPrd.Enter += new System.EventHandler(this.currencyRentPrd_Enter);
             // 
-            // label7
+            // labelRemark
             // 
-            this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(5, 225);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(70, 13);
-            this.label7.TabIndex = 19;
-            this.label7.Text = "Other Details";
+            this.labelRemark.AutoSize = true;
+            this.labelRemark.Location = new System.Drawing.Point(5, 225);
+            this.labelRemark.Name = "labelRemark";
+            this.labelRemark.Size = new System.Drawing.Size(70, 13);
+            this.labelRemark.TabIndex = 19;
+            this.labelRemark.Text = "Other Details";
             // 
             // labelSecId
             // 
@@ -1456,7 +1456,7 @@ namespace DepositUI
             this.Controls.Add(this.labelRentAmt);
             this.Controls.Add(this.currencyRentAmt);
             this.Controls.Add(this.labelSecId);
-            this.Controls.Add(this.label7);
+            this.Controls.Add(this.labelRemark);
             this.Controls.Add(this.dateTimeMatDt);
             this.Controls.Add(this.cmbRentPrdType);
             this.Controls.Add(this.currencyRentPrd);
@@ -1514,7 +1514,7 @@ namespace DepositUI
             this.Controls.SetChildIndex(this.currencyRentPrd, 0);
             this.Controls.SetChildIndex(this.cmbRentPrdType, 0);
             this.Controls.SetChildIndex(this.dateTimeMatDt, 0);
-            this.Controls.SetChildIndex(this.label7, 0);
+            this.Controls.SetChildIndex(this.labelRemark, 0);
             this.Controls.SetChildIndex(this.labelSecId, 0);
             this.Controls.SetChildIndex(this.currencyRentAmt, 0);
             this.Controls.SetChildIndex(this.labelRentAmt, 0);

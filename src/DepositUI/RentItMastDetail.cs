@@ -257,15 +257,15 @@ namespace DepositUI
 			
 				//save To DataBase
 
-				bool dblSaved = false;
+				bool blSaved = false;
 
 				Common.ErrorData errorData = new Common.ErrorData();
 
 				try
 				{
 					BusinessHelper.FillLink(rentItMastDS,"RentItMast","RentItMastId");
-					dblSaved = saveToBusiness(errorData);
-					if(!dblSaved)
+					blSaved = saveToBusiness(errorData);
+					if(!blSaved)
 					{
 						// Only rows with Responsetype 1 are written to the error box; the index i
 						// counts all rows, so the numbering can skip values when other response
@@ -297,7 +297,7 @@ namespace DepositUI
 								// OK retries the same insert or update with the same errorData, so
 								// rows from the first attempt may still be in it on the retry.
 								if(errDlgResult == DialogResult.OK) //From for if user wishes to save even after warning
-									dblSaved = saveToBusiness(errorData);
+									blSaved = saveToBusiness(errorData);
 
 								// Ignore hands the record on through postAnyWay instead of saving
 								// it, then clears the form for a fresh entry; returning here skips
@@ -321,7 +321,7 @@ namespace DepositUI
 					}
 
 					//=============================================================
-					if(dblSaved)
+					if(blSaved)
 					{
 						refreshAfterSave();
 						// The id is read after refreshAfterSave so that view reloads the saved
@@ -366,7 +366,7 @@ namespace DepositUI
 
 				// After a failed save, blank rows are put back in empty tables so that
 				// setControls, refresh and a later save can still index Rows[0].
-				if (!dblSaved)
+				if (!blSaved)
 				{
 					BusinessHelper.createBlankForEmptyTables(rentItMastDS);
 				}		
@@ -375,7 +375,7 @@ namespace DepositUI
 
 		private bool saveToBusiness(Common.ErrorData errorData)
 		{
-			bool dblSaved = false;
+			bool blSaved = false;
 
 			Deposit.RentItMast rentItMast = new Deposit.RentItMast();
 			// Post-dated mode saves nothing and returns false, so save shows "Updation Failed". Entry
@@ -384,9 +384,9 @@ namespace DepositUI
 			{
 				switch(entry)
 				{
-					case EntryEnum.Add			:dblSaved = rentItMast.insert(rentItMastDS,errorData);					
+					case EntryEnum.Add			:blSaved = rentItMast.insert(rentItMastDS,errorData);					
 						break;
-					case EntryEnum.Modify		:dblSaved = rentItMast.update(rentItMastDS,errorData);
+					case EntryEnum.Modify		:blSaved = rentItMast.update(rentItMastDS,errorData);
 						break;
 				}
 			}
@@ -395,7 +395,7 @@ namespace DepositUI
 				WinUIHelper.msgbox("Entry mode not implimented..");
 			}
 
-			return dblSaved;
+			return blSaved;
 		}	
 	
 		protected override void reset()
