@@ -410,7 +410,7 @@ namespace DepositUI
                                 // numbers can skip when other rows sit between them.
                                 if (System.Int32.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) == 1)
                                 {
-                                    this.txtErrorDatas.Text = this.txtErrorDatas.Text.ToString() + i.ToString() + ". " + errorData.Tables[0].Rows[i]["ErrorMsg"].ToString() + "\r\n";
+                                    this.txtErrorDatas.Text = this.txtErrorDatas.Text + i.ToString() + ". " + errorData.Tables[0].Rows[i]["ErrorMsg"].ToString() + "\r\n";
                                 }
                             }
                             // onlyWarnings stays true only when every error row has Responsetype
@@ -793,7 +793,7 @@ namespace DepositUI
                     BusinessRules.SubAccount subaccount = new BusinessRules.SubAccount();
                     // A closed account passes only when allowClosedAc is nonzero. A disabled
                     // account is always rejected.
-                    if ((subaccount.isClosed(this.subAcno1.searchedValue) == 1) && (Int32.Parse(subAcno1.allowClosedAc.ToString()) == 0))
+                    if ((subaccount.isClosed(this.subAcno1.searchedValue) == 1) && (subAcno1.allowClosedAc == 0))
                     {
                         WinUIHelper.msgbox("This A/c. has closed,Transaction restricted");
                         accept = false;

@@ -277,7 +277,7 @@ namespace DepositUI
 							for(int i=0;i<errorData.toDataSet().Tables[0].Rows.Count;i++)
 							{
 								if(int.Parse(errorData.toDataSet().Tables[0].Rows[i]["Responsetype"].ToString())==1)
-									txtErrorDatas.Text = txtErrorDatas.Text.ToString()+i+". "+errorData.toDataSet().Tables[0].Rows[i]["ErrorMsg"].ToString()+"\r\n";
+									txtErrorDatas.Text = txtErrorDatas.Text+i+". "+errorData.toDataSet().Tables[0].Rows[i]["ErrorMsg"].ToString()+"\r\n";
 							}
 							// The warning dialog opens only when every row has Responsetype 2; one
 							// row of any other type leaves the user with the error text alone.
